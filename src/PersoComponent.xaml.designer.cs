@@ -1,0 +1,35 @@
+#pragma warning disable 1591
+
+namespace CarResellerScreens {
+    
+    
+    public partial class PersoComponent : System.Windows.Controls.UserControl {
+        
+
+        public void InitializeComponent() {
+            if (_contentLoaded) {
+                return;
+            }
+            _contentLoaded = true;
+            
+            #line 1 "..\..\PersoComponent.xaml"
+            System.Windows.Application.LoadComponent(this, new System.Uri("/CarReseller.Screens;component/PersoComponent.xaml", System.UriKind.Relative));
+            
+            #line default
+            #line hidden
+            this.Perso = ((System.Windows.Controls.Grid)(this.FindName("Perso")));
+            this.FocusStates = ((System.Windows.VisualStateGroup)(this.FindName("FocusStates")));
+            this.Focus = ((System.Windows.VisualState)(this.FindName("Focus")));
+            this.Unfocus = ((System.Windows.VisualState)(this.FindName("Unfocus")));
+            this.TitlePerso = ((System.Windows.Controls.Image)(this.FindName("TitlePerso")));
+            this.PersoPanels = ((System.Windows.Controls.StackPanel)(this.FindName("PersoPanels")));
+            this.PersoLeft = ((System.Windows.Controls.Grid)(this.FindName("PersoLeft")));
+            this.MyCarPerso = ((System.Windows.Controls.Image)(this.FindName("MyCarPerso")));
+            this.ViewPerso = ((System.Windows.Controls.Image)(this.FindName("ViewPerso")));
+            this.PersoRight = ((System.Windows.Controls.Image)(this.FindName("PersoRight")));
+            this.ColorPerso = ((System.Windows.Controls.Image)(this.FindName("ColorPerso")));
+        }
+    }
+}
+
+#pragma warning restore 1591
