@@ -5,6 +5,18 @@ namespace CarResellerScreens {
     
     public partial class DesignComponent : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid Design;
+        internal System.Windows.VisualStateGroup FocusStates;
+        internal System.Windows.VisualState Unfocus;
+        internal System.Windows.VisualState Focus;
+        internal System.Windows.VisualState List;
+        internal System.Windows.Controls.StackPanel DesignPanels;
+        internal System.Windows.Controls.Image OptionsDesign;
+        internal System.Windows.Controls.Image CurrentSelectionDesign;
+        internal System.Windows.Controls.Image image;
+        internal System.Windows.Controls.Image TitleDesign;
+        internal System.Windows.Controls.Image ColorDesign;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

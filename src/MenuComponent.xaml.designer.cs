@@ -5,6 +5,13 @@ namespace CarResellerScreens {
     
     public partial class MenuComponent : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid LayoutRoot;
+        internal System.Windows.Controls.StackPanel Menu;
+        internal System.Windows.Controls.Button Eco2Way_menu;
+        internal System.Windows.Controls.Button Services_menu;
+        internal System.Windows.Controls.Button Innovation_menu;
+        internal System.Windows.Controls.Button MyCar_menu;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

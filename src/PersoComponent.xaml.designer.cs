@@ -5,6 +5,18 @@ namespace CarResellerScreens {
     
     public partial class PersoComponent : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid Perso;
+        internal System.Windows.VisualStateGroup FocusStates;
+        internal System.Windows.VisualState Focus;
+        internal System.Windows.VisualState Unfocus;
+        internal System.Windows.Controls.Image TitlePerso;
+        internal System.Windows.Controls.StackPanel PersoPanels;
+        internal System.Windows.Controls.Grid PersoLeft;
+        internal System.Windows.Controls.Image MyCarPerso;
+        internal System.Windows.Controls.Image ViewPerso;
+        internal System.Windows.Controls.Image PersoRight;
+        internal System.Windows.Controls.Image ColorPerso;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

@@ -5,6 +5,16 @@ namespace CarResellerScreens {
     
     public partial class Screen_1 : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid LayoutRoot;
+        internal System.Windows.Controls.Canvas ItsTimeToChange;
+        internal System.Windows.Controls.Image BackgroundHome;
+        internal System.Windows.Controls.Image Colors;
+        internal System.Windows.Controls.StackPanel Footer;
+        internal System.Windows.Controls.Button ContactUs_footer;
+        internal System.Windows.Controls.Button Home_footer;
+        internal System.Windows.Controls.Button Innovation_footer;
+        internal System.Windows.Controls.Button LegalInfo_footer;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

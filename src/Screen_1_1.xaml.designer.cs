@@ -5,6 +5,23 @@ namespace CarResellerScreens {
     
     public partial class Screen_1_1 : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid LayoutRoot;
+        internal System.Windows.VisualStateGroup _SketchFlowAnimation_AccessMoreInformation;
+        internal System.Windows.VisualState holdtimes;
+        internal System.Windows.VisualState SketchFlowAnimationFrame;
+        internal System.Windows.VisualState _SketchFlowAnimation_base;
+        internal System.Windows.VisualState SketchFlowAnimationFrame1;
+        internal System.Windows.Controls.Canvas Services;
+        internal System.Windows.Controls.Image BackgroundServices;
+        internal System.Windows.Controls.Image MoreOver;
+        internal System.Windows.Controls.Image ActivateMore;
+        internal System.Windows.Controls.Image Orange;
+        internal System.Windows.Controls.StackPanel Footer;
+        internal System.Windows.Controls.Button ContactUs_footer;
+        internal System.Windows.Controls.Button Home_footer;
+        internal System.Windows.Controls.Button Innovation_footer;
+        internal System.Windows.Controls.Button LegalInfo_footer;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

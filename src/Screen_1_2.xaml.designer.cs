@@ -5,6 +5,22 @@ namespace CarResellerScreens {
     
     public partial class Screen_1_2 : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid LayoutRoot;
+        internal System.Windows.VisualStateGroup DisplayStates;
+        internal System.Windows.VisualState Galery;
+        internal System.Windows.VisualState Video;
+        internal System.Windows.Controls.Canvas Innovation;
+        internal System.Windows.Controls.Image BackgroundInnovation;
+        internal System.Windows.Shapes.Rectangle GotoVideoState;
+        internal System.Windows.Controls.Image videoSelected;
+        internal System.Windows.Controls.Image PlayerVideo;
+        internal System.Windows.Controls.Image Pink;
+        internal System.Windows.Controls.StackPanel Footer;
+        internal System.Windows.Controls.Button ContactUs_footer;
+        internal System.Windows.Controls.Button Home_footer;
+        internal System.Windows.Controls.Button Innovation_footer;
+        internal System.Windows.Controls.Button LegalInfo_footer;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

@@ -5,6 +5,23 @@ namespace CarResellerScreens {
     
     public partial class Screen_1_3 : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid LayoutRoot;
+        internal System.Windows.VisualStateGroup FocusedComponent;
+        internal System.Windows.VisualState DesignFocus;
+        internal System.Windows.VisualState PersoFocus;
+        internal System.Windows.VisualState TestFocus;
+        internal System.Windows.Controls.Canvas MyCar;
+        internal System.Windows.Controls.Image BackgroundMyCar;
+        internal System.Windows.Controls.Image Azure;
+        internal System.Windows.Controls.StackPanel Footer;
+        internal System.Windows.Controls.Button ContactUs_footer;
+        internal System.Windows.Controls.Button Home_footer;
+        internal System.Windows.Controls.Button Innovation_footer;
+        internal System.Windows.Controls.Button LegalInfo_footer;
+        internal CarResellerScreens.TestComponent testComponent;
+        internal CarResellerScreens.PersoComponent persoComponent;
+        internal CarResellerScreens.DesignComponent designComponent;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {

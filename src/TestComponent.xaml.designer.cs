@@ -5,6 +5,19 @@ namespace CarResellerScreens {
     
     public partial class TestComponent : System.Windows.Controls.UserControl {
         
+        internal System.Windows.Controls.Grid Test;
+        internal System.Windows.VisualStateGroup FocusStates;
+        internal System.Windows.VisualState Focus;
+        internal System.Windows.VisualState Unfocus;
+        internal System.Windows.VisualStateGroup FillStates;
+        internal System.Windows.VisualState Filled;
+        internal System.Windows.VisualState NotFilled;
+        internal System.Windows.Controls.Image TitleTestDrive;
+        internal System.Windows.Controls.Image ContentTestDrive;
+        internal System.Windows.Controls.Image Message;
+        internal System.Windows.Controls.Image ColorTestDrive;
+        internal System.Windows.Controls.Button button;
+        private bool _contentLoaded;
 
         public void InitializeComponent() {
             if (_contentLoaded) {
