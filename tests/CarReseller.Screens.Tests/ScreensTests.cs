@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Reflection;
 using System.Resources;
 using System.Text.RegularExpressions;
